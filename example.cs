@@ -7,7 +7,7 @@ using UltimateSurvival.GUISystem;
 var plugin = new StarsandGreedy.StarsandGreedy();
 plugin.GetType().GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(plugin, null);
 foreach (var arg in args) {
-    var inspector = new ItemInspector(arg == "" ? [] : arg.Split(','));
+    var inspector = new ItemInspector(arg.Split(','));
     inspector.On_ConsumeClicked();
     Console.WriteLine($"{arg}: cooldown {(inspector.InspectedSlot.isCool ? "on" : "off")}");
 }

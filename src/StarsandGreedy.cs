@@ -13,7 +13,7 @@ namespace StarsandGreedy {
         public static ManualLogSource Logger;
 
         void Awake() {
-            Logger = new ManualLogSource("Greedy");
+            Logger = BepInEx.Logging.Logger.CreateLogSource("Greedy");
             Logger.LogInfo("Starsand Greedy Mod Loading");
             // Only patch methods declared in this class are applied, so new patches must live
             // here.

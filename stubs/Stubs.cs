@@ -1,4 +1,4 @@
-// Stand-ins for BepInEx, Unity, the game and HarmonyX, which load and run the plug-in.
+// Stand-ins for BepInEx, Unity, the game and HarmonyX.
 using System;
 using UnityEngine.UI;
 
@@ -8,13 +8,16 @@ namespace BepInEx {
 }
 namespace BepInEx.Logging {
     public class ManualLogSource( string name ) {
-        public void LogInfo( object data ) => Console.WriteLine($"{name}: {data}");
+        public Action<string> LogEvent;
+        public void LogInfo( object data ) => LogEvent?.Invoke($"{name}: {data}");
+    }
+    public static class Logger {
+        public static ManualLogSource CreateLogSource( string name ) => new(name) { LogEvent = Console.WriteLine };
     }
 }
 namespace UnityEngine {
     public class GameObject {
-        public bool activeSelf;
-        public void SetActive( bool value ) => activeSelf = value;
+        public void SetActive( bool value ) { }
     }
 }
 namespace UnityEngine.UI {
