@@ -33,7 +33,7 @@ namespace UltimateSurvival.GUISystem {
         public bool isCool;
         public float alarm;
     }
-    public class ItemInspector( params string[] properties ) {
+    public class ItemInspector( string[] properties ) {
         public ItemSlot InspectedSlot = new() { CurrentItem = new(properties) };
         public float m_LastConsumeTime;
         public void On_ConsumeClicked() {
