@@ -1,6 +1,6 @@
 #:project src
 #:property PublishAot=false
-// Does the host's part: starts the plug-in, then consumes one item per argument.
+// The host's part: starts the plug-in, then consumes one item per argument.
 using System.Reflection;
 using UltimateSurvival.GUISystem;
 
