@@ -7,7 +7,7 @@ using UnityEngine.UI;
 
 namespace StarsandGreedy {
 
-    [BepInPlugin("StarsandGreedy", "StarsandGreedy", "1.0.0")]
+    [BepInPlugin(PluginInfo.PLUGIN_GUID, PluginInfo.PLUGIN_NAME, PluginInfo.PLUGIN_VERSION)]
     public class StarsandGreedy : BaseUnityPlugin {
 
         public static ManualLogSource Logger;
